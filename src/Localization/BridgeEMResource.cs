@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.BridgeEM.Localization;
+
+public class BridgeEMResource
+{
+}
