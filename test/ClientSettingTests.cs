@@ -1,3 +1,4 @@
+using System.Net;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Xunit;
 
@@ -38,7 +39,7 @@ public class ClientSettingTests
         var token = form.Split("Token\" type=\"hidden\" value=\"")[1].Split('"')[0];
         var body = $"__RequestVerificationToken={token}&ViewModel.ClientId={Id}&ViewModel.Main1W=7&ViewModel.Main2W=8";
         var content = new StringContent(body, null, "application/x-www-form-urlencoded");
-        Assert.Equal(204, (int)(await client.PostAsync(Edit, content)).StatusCode);
+        Assert.Equal(HttpStatusCode.NoContent, (await client.PostAsync(Edit, content)).StatusCode);
         Assert.Contains("value=\"7\"", await client.GetStringAsync(Edit));
     }
 }
