@@ -8,7 +8,7 @@ public abstract class BridgeEMAppPageModel : AbpPageModel
     protected BridgeEMAppPageModel()
     {
         // Localized text on derived pages resolves against BridgeEMResource, and ObjectMapper uses
-        // this module's AutoMapper profiles.
+        // this module's Mapster maps.
         LocalizationResourceType = typeof(BridgeEMResource);
         ObjectMapperContext = typeof(BridgeEMWebAppModule);
     }
